@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: what the scripts call, printed.
+// Stand-in for the Unity engine.
 using System;
 using System.Linq;
 
