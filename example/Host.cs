@@ -29,8 +29,7 @@ class Host
 		{
 			var w = line.Split(' ');
 			Input.pressed = w[0];
-			if (w[0] == "enter") send(control, "OnTriggerEnter", level.First(o => o.name == w[1]).GetComponent<Collider>());
-			if (w[0] == "exit") send(control, "OnTriggerExit");
+			if (w[0] is "enter" or "exit") send(control, w[0] == "enter" ? "OnTriggerEnter" : "OnTriggerExit", level.First(o => o.name == w[1]).GetComponent<Collider>());
 			if (w[0] == "call") foreach (var s in scripts) s.GetType().GetMethod(w[1])?.Invoke(s, w.Skip(2).ToArray<object>());
 			foreach (var s in scripts) send(s, "Update");
 		}

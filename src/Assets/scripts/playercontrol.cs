@@ -67,9 +67,10 @@ public class playercontrol : MonoBehaviour
 
 	}
 
-	void OnTriggerExit () 
+	void OnTriggerExit (Collider other) 
 	{
-		isGrounded = false;
+		if(other.gameObject.tag == "floor")
+			isGrounded = false;
 	}
 
 
